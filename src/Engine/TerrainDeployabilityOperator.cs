@@ -1,0 +1,49 @@
+namespace Daldatec.Engine
+{
+   using System;
+   using System.Diagnostics;
+
+   using Daldatec.Internal.Engine;
+
+   /// <summary>
+   /// Base of the mobility and access operators; it derives from Operator, and instances come only
+   /// from create.
+   /// </summary>
+   [EngineAttribute]
+   public class TerrainDeployabilityOperator : Operator
+   {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      private IntPtr rep_;
+
+      //- Constructors ------------------------------------------------------------------------------
+      static TerrainDeployabilityOperator()
+      {
+         init_Class();
+      }
+
+      protected TerrainDeployabilityOperator(EngineObject.EngineObjectConstructor constructorTag) : base(constructorTag)
+      {}
+
+      //- Methods -----------------------------------------------------------------------------------
+      internal static unsafe EngineObject create(IntPtr ptr)
+      {
+         // A zero native pointer gives null rather than an empty wrapper.
+         if (ptr == IntPtr.Zero)
+            return null;
+
+         TerrainDeployabilityOperator engineObject = new TerrainDeployabilityOperator(default(EngineObject.EngineObjectConstructor));
+         IntPtr rep = new IntPtr(ptr.ToPointer());
+         engineObject.init(rep);
+
+         return engineObject;
+      }
+
+      protected unsafe void init(IntPtr rep)
+      {
+         IntPtr baseRep = new IntPtr(rep.ToPointer());
+         base.init(baseRep);
+
+         rep_ = rep;
+      }
+   }
+}

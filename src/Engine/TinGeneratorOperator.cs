@@ -1,0 +1,49 @@
+using Daldatec.Internal.Engine;
+
+namespace Daldatec.Engine
+{
+
+    [Engine]
+    public partial class TinGeneratorOperator
+        : UnaryOperator
+    {
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.IntPtr rep_ = System.IntPtr.Zero;
+
+        static TinGeneratorOperator()
+        {
+            init_Class();
+        }
+
+        /// <summary>
+        /// Returns null on a zero handle, so callers must handle a null result.
+        /// </summary>
+        unsafe internal static EngineObject create(System.IntPtr ptr)
+        {
+            if (ptr == System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            // Created through the tag constructor and bound to the native object only by the
+            // following init.
+            TinGeneratorOperator instance = new TinGeneratorOperator((EngineObject.EngineObjectConstructor)0);
+            instance.init(new System.IntPtr((global::CamTINGeneratorOp*) ptr.ToPointer()));
+
+            return instance;
+        }
+
+        protected TinGeneratorOperator(EngineObject.EngineObjectConstructor dummy)
+            : base(dummy)
+        { }
+
+        /// <summary>
+        /// The base receives the handle before this class stores its own typed copy of it.
+        /// </summary>
+        unsafe protected void init(System.IntPtr rep)
+        {
+            base.init(new System.IntPtr(rep.ToPointer()));
+            this.rep_ = rep;
+        }
+    }
+}

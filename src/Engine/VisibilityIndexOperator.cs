@@ -1,0 +1,49 @@
+using Daldatec.Internal.Engine;
+
+namespace Daldatec.Engine
+{
+
+    [Engine]
+    public partial class VisibilityIndexOperator
+        : VisibilityOperator
+    {
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.IntPtr rep_ = System.IntPtr.Zero;
+
+        static VisibilityIndexOperator()
+        {
+            init_Class();
+        }
+
+        /// <summary>
+        /// Returns null for a zero handle rather than wrapping nothing.
+        /// </summary>
+        unsafe internal static EngineObject create(System.IntPtr ptr)
+        {
+            if (ptr == System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            // Created through the tag constructor; init below binds it to the native object.
+            VisibilityIndexOperator instance = new VisibilityIndexOperator((EngineObject.EngineObjectConstructor)0);
+            instance.init(new System.IntPtr((global::CamVisibilityIndexOp*) ptr.ToPointer()));
+
+            return instance;
+        }
+
+        protected VisibilityIndexOperator(EngineObject.EngineObjectConstructor dummy)
+            : base(dummy)
+        { }
+
+        /// <summary>
+        /// Chains to the VisibilityOperator init, so the base levels and this class share one
+        /// handle.
+        /// </summary>
+        unsafe protected void init(System.IntPtr rep)
+        {
+            base.init(new System.IntPtr(rep.ToPointer()));
+            this.rep_ = rep;
+        }
+    }
+}
