@@ -17,14 +17,14 @@ namespace Daldatec
 				}
 
 				/// <summary>
-				/// Only UtmReferenceMark and Polygon are accepted; every other value, including an
+				/// Only PointOrLine and Polygon are accepted; every other value, including an
 				/// undefined cast, is rejected.
 				/// </summary>
 				[return: MarshalAs(UnmanagedType.U1)]
 				public static bool Verify(UtmNameCarrier value) 
 				{
 					bool retValue;
-					retValue = ((value == UtmNameCarrier.UtmReferenceMark) || (value == UtmNameCarrier.Polygon));
+					retValue = ((value == UtmNameCarrier.PointOrLine) || (value == UtmNameCarrier.Polygon));
 					return retValue;
 				}
 			}

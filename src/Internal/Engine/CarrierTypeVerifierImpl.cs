@@ -16,12 +16,12 @@ namespace Daldatec.Internal.Engine
         }
 
         /// <summary>
-        /// Accepts only Ground and Airborne; any other numeric value of the enum is rejected.
+        /// Accepts only GroundBased and Airborne; any other numeric value of the enum is rejected.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool Verify(Daldatec.Engine.CarrierType value)
         {
-            return value == Daldatec.Engine.CarrierType.Ground ||
+            return value == Daldatec.Engine.CarrierType.GroundBased ||
                 value == Daldatec.Engine.CarrierType.Airborne;
         }
     };

@@ -19,7 +19,7 @@ namespace Daldatec.Internal.Engine
       {
          // Accepts only the two named members, so any other integer cast to DistanceType is
          // rejected even if the engine might define it.
-         return value == global::Daldatec.Engine.DistanceType.Projected || value == global::Daldatec.Engine.DistanceType.ThreeDimensional;
+         return value == global::Daldatec.Engine.DistanceType.Horizontal || value == global::Daldatec.Engine.DistanceType.ThreeDimensional;
       }
    }
 }

@@ -16,13 +16,13 @@ namespace Daldatec.Internal.Engine
         }
 
         /// <summary>
-        /// Accepts only Systematic and PhasedArray; any other value, including an undefined cast
+        /// Accepts only Constant and PhasedArray; any other value, including an undefined cast
         /// number, gives false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool Verify(Daldatec.Engine.DistanceVariation value)
         {
-            return value == Daldatec.Engine.DistanceVariation.Systematic ||
+            return value == Daldatec.Engine.DistanceVariation.Constant ||
                 value == Daldatec.Engine.DistanceVariation.PhasedArray;
         }
     };

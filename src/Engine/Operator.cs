@@ -1,0 +1,12 @@
+namespace Daldatec.Engine
+{
+    /// <summary>
+    /// Base of the operator wrappers.
+    /// </summary>
+    public abstract class Operator : EngineObject
+    {
+        protected Operator(EngineObjectConstructor constructorTag) : base(constructorTag)
+        {
+        }
+    }
+}
