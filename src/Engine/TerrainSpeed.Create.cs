@@ -36,5 +36,19 @@ namespace Daldatec.Engine
 			}
 			return obj1.rep_ == obj2.rep_;
 		}
+
+		/// <summary>
+		/// Agrees with ==, so the lists' Contains, IndexOf and Remove find a value by its native
+		/// value.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			return obj is TerrainSpeed other && this == other;
+		}
+
+		public override int GetHashCode()
+		{
+			return rep_.GetHashCode();
+		}
 	}
 }

@@ -22,6 +22,11 @@ namespace Daldatec.Engine.Tests
             Assert.True(none == null);
             Assert.Null(TerrainSpeed.create(IntPtr.Zero));
 
+            var speeds = (TerrainSpeedCollection)TerrainSpeedCollection.create(Native.New());
+            speeds.Add(speed);
+            Assert.True(speeds.Contains(same));
+            Assert.Equal(0, speeds.IndexOf(same));
+
             speed.Dispose();
             Assert.Throws<InvalidOperationException>(() => Module1.delete(value.ToPointer()));
             speed.Dispose();
