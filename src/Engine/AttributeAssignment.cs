@@ -31,7 +31,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         AttributeAssignment engineObject = new AttributeAssignment(default(EngineObject.EngineObjectConstructor));
+         AttributeAssignment engineObject = new AttributeAssignment(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

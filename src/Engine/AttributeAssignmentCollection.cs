@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         AttributeAssignmentCollection engineObject = new AttributeAssignmentCollection(default(EngineObject.EngineObjectConstructor));
+         AttributeAssignmentCollection engineObject = new AttributeAssignmentCollection(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

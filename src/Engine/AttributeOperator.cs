@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         AttributeOperator engineObject = new AttributeOperator(default(EngineObject.EngineObjectConstructor));
+         AttributeOperator engineObject = new AttributeOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         BufferZoneOperator engineObject = new BufferZoneOperator(default(EngineObject.EngineObjectConstructor));
+         BufferZoneOperator engineObject = new BufferZoneOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // The tag constructor does no binding; init below supplies the native pointer.
-            BuildingOperator instance = new BuildingOperator((EngineObject.EngineObjectConstructor)0);
+            BuildingOperator instance = new BuildingOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamBuildingOp*) ptr.ToPointer()));
 
             return instance;

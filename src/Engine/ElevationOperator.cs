@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // Built through the tag constructor; the native handle is bound only by the init call
             // below.
-            ElevationOperator instance = new ElevationOperator((EngineObject.EngineObjectConstructor)0);
+            ElevationOperator instance = new ElevationOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamElevationOp*) ptr.ToPointer()));
 
             return instance;

@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         EllipseOperator engineObject = new EllipseOperator(default(EngineObject.EngineObjectConstructor));
+         EllipseOperator engineObject = new EllipseOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

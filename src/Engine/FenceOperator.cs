@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // Tag constructor leaves the object unbound until init attaches the native pointer.
-            FenceOperator instance = new FenceOperator((EngineObject.EngineObjectConstructor)0);
+            FenceOperator instance = new FenceOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamFenceOp*) ptr.ToPointer()));
 
             return instance;

@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         FilterOperator engineObject = new FilterOperator(default(EngineObject.EngineObjectConstructor));
+         FilterOperator engineObject = new FilterOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

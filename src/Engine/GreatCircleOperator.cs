@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         GreatCircleOperator engineObject = new GreatCircleOperator(default(EngineObject.EngineObjectConstructor));
+         GreatCircleOperator engineObject = new GreatCircleOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

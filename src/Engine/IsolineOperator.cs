@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         IsolineOperator engineObject = new IsolineOperator(default(EngineObject.EngineObjectConstructor));
+         IsolineOperator engineObject = new IsolineOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -28,7 +28,7 @@ namespace Daldatec.Engine
 
             // The constructor-tag overload skips normal construction; the native pointer is
             // attached by init right after.
-            LayerRasterizeOperator instance = new LayerRasterizeOperator((EngineObject.EngineObjectConstructor)0);
+            LayerRasterizeOperator instance = new LayerRasterizeOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamLayerRasterizeOp*) ptr.ToPointer()));
 
             return instance;

@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // Created unbound through the tag constructor, then init attaches the native pointer.
-            LineOfSightOperator instance = new LineOfSightOperator((EngineObject.EngineObjectConstructor)0);
+            LineOfSightOperator instance = new LineOfSightOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamLineOfSightOp*) ptr.ToPointer()));
 
             return instance;

@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         PolygonClipOperator engineObject = new PolygonClipOperator(default(EngineObject.EngineObjectConstructor));
+         PolygonClipOperator engineObject = new PolygonClipOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

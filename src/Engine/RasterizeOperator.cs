@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         RasterizeOperator engineObject = new RasterizeOperator(default(EngineObject.EngineObjectConstructor));
+         RasterizeOperator engineObject = new RasterizeOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

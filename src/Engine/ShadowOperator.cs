@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // Tag constructor skips binding; the native pointer is attached by init.
-            ShadowOperator instance = new ShadowOperator((EngineObject.EngineObjectConstructor)0);
+            ShadowOperator instance = new ShadowOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamShadowOp*) ptr.ToPointer()));
 
             return instance;

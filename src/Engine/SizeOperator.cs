@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         SizeOperator engineObject = new SizeOperator(default(EngineObject.EngineObjectConstructor));
+         SizeOperator engineObject = new SizeOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

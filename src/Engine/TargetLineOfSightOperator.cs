@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // The tag constructor leaves the object unbound until init supplies the pointer.
-            TargetLineOfSightOperator instance = new TargetLineOfSightOperator((EngineObject.EngineObjectConstructor)0);
+            TargetLineOfSightOperator instance = new TargetLineOfSightOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamTargetLineOfSightOp*) ptr.ToPointer()));
 
             return instance;

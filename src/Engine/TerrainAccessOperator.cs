@@ -31,7 +31,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         TerrainAccessOperator engineObject = new TerrainAccessOperator(default(EngineObject.EngineObjectConstructor));
+         TerrainAccessOperator engineObject = new TerrainAccessOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -31,7 +31,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         TerrainDeployabilityOperator engineObject = new TerrainDeployabilityOperator(default(EngineObject.EngineObjectConstructor));
+         TerrainDeployabilityOperator engineObject = new TerrainDeployabilityOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -31,7 +31,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         TerrainMobilityOperator engineObject = new TerrainMobilityOperator(default(EngineObject.EngineObjectConstructor));
+         TerrainMobilityOperator engineObject = new TerrainMobilityOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // Created through the tag constructor and bound to the native object only by the
             // following init.
-            TinGeneratorOperator instance = new TinGeneratorOperator((EngineObject.EngineObjectConstructor)0);
+            TinGeneratorOperator instance = new TinGeneratorOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamTINGeneratorOp*) ptr.ToPointer()));
 
             return instance;

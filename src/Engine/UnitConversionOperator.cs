@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         UnitConversionOperator engineObject = new UnitConversionOperator(default(EngineObject.EngineObjectConstructor));
+         UnitConversionOperator engineObject = new UnitConversionOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

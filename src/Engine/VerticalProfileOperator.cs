@@ -30,7 +30,7 @@ namespace Daldatec.Engine
          if (ptr == IntPtr.Zero)
             return null;
 
-         VerticalProfileOperator engineObject = new VerticalProfileOperator(default(EngineObject.EngineObjectConstructor));
+         VerticalProfileOperator engineObject = new VerticalProfileOperator(EngineObject.EngineObjectConstructor.INTERNAL);
          IntPtr rep = new IntPtr(ptr.ToPointer());
          engineObject.init(rep);
 

@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // Created through the tag constructor; init below binds it to the native object.
-            VisibilityIndexOperator instance = new VisibilityIndexOperator((EngineObject.EngineObjectConstructor)0);
+            VisibilityIndexOperator instance = new VisibilityIndexOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamVisibilityIndexOp*) ptr.ToPointer()));
 
             return instance;

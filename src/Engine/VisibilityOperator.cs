@@ -26,7 +26,7 @@ namespace Daldatec.Engine
             }
 
             // Tag constructor skips binding; init below attaches the native pointer.
-            VisibilityOperator instance = new VisibilityOperator((EngineObject.EngineObjectConstructor)0);
+            VisibilityOperator instance = new VisibilityOperator(EngineObject.EngineObjectConstructor.INTERNAL);
             instance.init(new System.IntPtr((global::CamVisibilityOp*) ptr.ToPointer()));
 
             return instance;

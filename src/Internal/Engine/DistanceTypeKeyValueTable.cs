@@ -40,7 +40,7 @@ namespace Daldatec.Internal.Engine
       {
          EngineObject engineObject = new DistanceTypeKeyValueTable
          (
-            default(EngineObject.EngineObjectConstructor)
+            EngineObject.EngineObjectConstructor.INTERNAL
          );
          IntPtr rep = new IntPtr(ptr.ToPointer());
 
