@@ -25,11 +25,10 @@ namespace Daldatec
 				/// <summary>
 				/// No zero-pointer check; every pointer, including zero, gets wrapped.
 				/// </summary>
-				internal static unsafe EngineObject create(System.IntPtr ptr) 
+				internal static EngineObject create(System.IntPtr ptr) 
 				{
 					PointDistributionKeyValueTable coll = new PointDistributionKeyValueTable(EngineObject.EngineObjectConstructor.UniqueInstance);
-					System.IntPtr rep = new System.IntPtr(ptr.ToPointer());
-					coll.init(rep);
+					coll.init(ptr);
 					return coll;
 				}
 
@@ -37,10 +36,9 @@ namespace Daldatec
 				{
 				}
 
-				protected unsafe void init(System.IntPtr rep) 
+				protected void init(System.IntPtr rep) 
 				{
-					System.IntPtr val = new System.IntPtr(rep.ToPointer());
-					base.init(val);
+					base.init(rep);
 					rep_ = rep;
 				}
 

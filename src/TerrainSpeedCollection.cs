@@ -23,7 +23,7 @@ namespace Daldatec
 			/// <summary>
 			/// Returns null for a zero native pointer instead of wrapping nothing.
 			/// </summary>
-			internal static unsafe EngineObject create(System.IntPtr ptr) 
+			internal static EngineObject create(System.IntPtr ptr) 
 			{
 				if (ptr == System.IntPtr.Zero) 
 				{
@@ -31,8 +31,7 @@ namespace Daldatec
 				}
 
 				TerrainSpeedCollection coll = new TerrainSpeedCollection(EngineObject.EngineObjectConstructor.UniqueInstance);
-				System.IntPtr rep = new System.IntPtr(ptr.ToPointer());
-				coll.init(rep);
+				coll.init(ptr);
 				return coll;
 			}
 
@@ -43,10 +42,9 @@ namespace Daldatec
 			/// <summary>
 			/// Hands the pointer to the base before storing it, as in the other engine wrappers.
 			/// </summary>
-			protected unsafe void init(System.IntPtr rep) 
+			protected void init(System.IntPtr rep) 
 			{
-				System.IntPtr val = new System.IntPtr(rep.ToPointer());
-				base.init(val);
+				base.init(rep);
 				rep_ = rep;
 			}
 

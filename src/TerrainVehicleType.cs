@@ -21,20 +21,18 @@ namespace Daldatec
 			/// A zero pointer gives null; otherwise a new wrapper is made for each call, even for
 			/// the same native object.
 			/// </summary>
-			internal static unsafe EngineObject create(System.IntPtr ptr) 
+			internal static EngineObject create(System.IntPtr ptr) 
 			{
 				if (ptr == System.IntPtr.Zero) 
 				{
 					return null;
 				}
 
-				void* rep = ptr.ToPointer();
-				TerrainVehicleType coll;
-				coll = new TerrainVehicleType(EngineObject.EngineObjectConstructor.UniqueInstance);
-				System.IntPtr ptr1 = new System.IntPtr(rep);
-				coll.init(ptr1);
+				TerrainVehicleType vehicleType;
+				vehicleType = new TerrainVehicleType(EngineObject.EngineObjectConstructor.UniqueInstance);
+				vehicleType.init(ptr);
 
-				return coll;
+				return vehicleType;
 			}
 
 			protected TerrainVehicleType(EngineObject.EngineObjectConstructor unique) : base(unique) 
@@ -44,10 +42,9 @@ namespace Daldatec
 			/// <summary>
 			/// The base receives its pointer first, then this class keeps its own copy.
 			/// </summary>
-			protected unsafe void init(System.IntPtr rep) 
+			protected void init(System.IntPtr rep) 
 			{
-				System.IntPtr val = new System.IntPtr(rep.ToPointer());
-				base.init(val);
+				base.init(rep);
 				rep_ = rep;
 			}
 		}

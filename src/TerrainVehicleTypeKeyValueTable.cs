@@ -31,11 +31,10 @@ namespace Daldatec
 				/// here, unlike TerrainSpeedCollection.create, so a null native pointer still
 				/// yields a wrapper.
 				/// </summary>
-				internal static unsafe EngineObject create(System.IntPtr ptr) 
+				internal static EngineObject create(System.IntPtr ptr) 
 				{
 					TerrainVehicleTypeKeyValueTable coll = new TerrainVehicleTypeKeyValueTable(EngineObject.EngineObjectConstructor.UniqueInstance);
-					System.IntPtr rep = new System.IntPtr(ptr.ToPointer());
-					coll.init(rep);
+					coll.init(ptr);
 					return coll;
 				}
 
@@ -47,10 +46,9 @@ namespace Daldatec
 				/// The base class must receive the pointer before rep_ is stored, so the base is
 				/// ready before this class uses it.
 				/// </summary>
-				protected unsafe void init(System.IntPtr rep) 
+				protected void init(System.IntPtr rep) 
 				{
-					System.IntPtr val = new System.IntPtr(rep.ToPointer());
-					base.init(val);
+					base.init(rep);
 					rep_ = rep;
 				}
 

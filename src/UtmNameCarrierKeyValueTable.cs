@@ -25,11 +25,10 @@ namespace Daldatec
 				/// <summary>
 				/// No zero-pointer check; a zero pointer still produces a wrapper.
 				/// </summary>
-				internal static unsafe EngineObject create(System.IntPtr ptr) 
+				internal static EngineObject create(System.IntPtr ptr) 
 				{
 					UtmNameCarrierKeyValueTable coll = new UtmNameCarrierKeyValueTable(EngineObject.EngineObjectConstructor.UniqueInstance);
-					System.IntPtr rep = new System.IntPtr(ptr.ToPointer());
-					coll.init(rep);
+					coll.init(ptr);
 					return coll;
 				}
 
@@ -37,10 +36,9 @@ namespace Daldatec
 				{
 				}
 
-				protected unsafe void init(System.IntPtr rep) 
+				protected void init(System.IntPtr rep) 
 				{
-					System.IntPtr val = new System.IntPtr(rep.ToPointer());
-					base.init(val);
+					base.init(rep);
 					rep_ = rep;
 				}
 

@@ -1,6 +1,6 @@
-// Stand-in for the native engine, which cannot be had: the native types that the wrappers' create
-// casts and Module1's signatures name. They are opaque, but for the few whose layout Module1's
-// stand-in functions read (a reference count, a point).
+// Stand-in for the native engine, which cannot be had: the native types that Module1's signatures
+// name. They are opaque, but for the few whose layout Module1's stand-in functions read (a
+// reference count, a point).
 
 /// <summary>A counted native object starts with its reference count.</summary>
 internal struct CamRefCnt { public int count; }
@@ -27,38 +27,6 @@ internal struct CamPointDistribution { }
 internal struct CamUtmNameCarrier { }
 internal struct CamEllipseOp { internal struct CamSectorDef { } }
 internal struct CamIsolineOp { internal struct LevelAttributeFormat { } }
-
-internal struct CamBorderMatchOp { }
-internal struct CamBorderMergeOp { }
-internal struct CamBorderSnapOp { }
-internal struct CamBuildingOp { }
-internal struct CamConnectCondition { }
-internal struct CamConnectLineOp { }
-internal struct CamConnectPolygonOp { }
-internal struct CamCrsBoundaryGenerator { }
-internal struct CamElevationOp { }
-internal struct CamFenceOp { }
-internal struct CamGeoTypeOp { }
-internal struct CamGeorefGridGeneratorOp { }
-internal struct CamGridGeneratorOp { }
-internal struct CamLayerRasterizeOp { }
-internal struct CamLineOfSightOp { }
-internal struct CamOffsetOp { }
-internal struct CamPointRandomOp { }
-internal struct CamRasterConversionOperator { }
-internal struct CamRasterMergeOpPublic { }
-internal struct CamRasterReclassificationOperator { }
-internal struct CamResampleOpPublic { }
-internal struct CamShadeOp { }
-internal struct CamShadowOp { }
-internal struct CamSmoothOp { }
-internal struct CamTINGeneratorOp { }
-internal struct CamTargetLineOfSightOp { }
-internal struct CamTerrainSpeedOp { }
-internal struct CamThinningOp { }
-internal struct CamUTMGridGeneratorOp { }
-internal struct CamVisibilityIndexOp { }
-internal struct CamVisibilityOp { }
 
 internal struct RefCountHandle { }
 internal struct PackedHandle { }

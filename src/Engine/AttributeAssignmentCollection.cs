@@ -25,22 +25,20 @@ namespace Daldatec.Engine
       {}
 
       //- Methods -----------------------------------------------------------------------------------
-      internal static unsafe EngineObject create(IntPtr ptr)
+      internal static EngineObject create(IntPtr ptr)
       {
          if (ptr == IntPtr.Zero)
             return null;
 
          AttributeAssignmentCollection engineObject = new AttributeAssignmentCollection(EngineObject.EngineObjectConstructor.INTERNAL);
-         IntPtr rep = new IntPtr(ptr.ToPointer());
-         engineObject.init(rep);
+         engineObject.init(ptr);
 
          return engineObject;
       }
 
-      protected unsafe void init(IntPtr rep)
+      protected void init(IntPtr rep)
       {
-         IntPtr baseRep = new IntPtr(rep.ToPointer());
-         base.init(baseRep);
+         base.init(rep);
 
          rep_ = rep;
       }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native border-match operator; a zero pointer returns null. The merge
         /// and snap operators derive from this class.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
             BorderMatchOperator result =
                 new BorderMatchOperator(EngineObjectConstructor.INTERNAL);
 
-            IntPtr rep = new IntPtr((void*)((global::CamBorderMatchOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -43,10 +42,9 @@ namespace Daldatec.Engine
         /// Derived classes call their own init, which calls this one with the same address, so
         /// every level stores one pointer.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

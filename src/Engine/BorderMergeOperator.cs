@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native border-merge operator; a zero pointer yields null and no object
         /// is built.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
             BorderMergeOperator result =
                 new BorderMergeOperator(EngineObjectConstructor.INTERNAL);
 
-            IntPtr rep = new IntPtr((void*)((global::CamBorderMergeOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -43,10 +42,9 @@ namespace Daldatec.Engine
         /// Passes down through BorderMatchOperator's init first, so each level in the chain holds
         /// the same address.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

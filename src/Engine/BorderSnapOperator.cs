@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native border-snap operator; a zero pointer returns null rather than a
         /// wrapper.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
             BorderSnapOperator result =
                 new BorderSnapOperator(EngineObjectConstructor.INTERNAL);
 
-            IntPtr rep = new IntPtr((void*)((global::CamBorderSnapOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -43,10 +42,9 @@ namespace Daldatec.Engine
         /// The base chain through BorderMatchOperator is set before rep_; all levels hold one
         /// native address.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

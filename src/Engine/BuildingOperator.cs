@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// A zero handle gives null rather than a wrapper with no native object behind it.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // The tag constructor does no binding; init below supplies the native pointer.
             BuildingOperator instance = new BuildingOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamBuildingOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -39,9 +39,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Base init comes first, then the same handle is stored as this class's typed copy.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native connect condition; a zero pointer returns null, so callers must
 		/// check before use.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,9 +28,8 @@ namespace Daldatec.Engine
 			ConnectCondition result =
 				new ConnectCondition(EngineObjectConstructor.INTERNAL);
 			
-			// The cast names the native type only and leaves the address as it was.
-			IntPtr rep = new IntPtr((void*)((global::CamConnectCondition*)ptr.ToPointer()));
-			result.init(rep);
+			// ptr addresses a native CamConnectCondition and is passed on as it is.
+			result.init(ptr);
 			return result;
 		}
 
@@ -40,10 +39,9 @@ namespace Daldatec.Engine
         protected ConnectCondition(EngineObjectConstructor dummy) : base(dummy)
         {}
 
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -19,10 +19,10 @@ namespace Daldatec.Engine
 		}
 
 		/// <summary>
-		/// Unlike the operator wrappers, the pointer is passed through with no typed cast; a zero
-		/// pointer still returns null.
+		/// Like the operator wrappers, the pointer is passed through as it is; a zero pointer
+		/// returns null.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -32,8 +32,7 @@ namespace Daldatec.Engine
 			ConnectConditionCollection result =
 				new ConnectConditionCollection(EngineObjectConstructor.INTERNAL);
 
-			IntPtr rep = new IntPtr(ptr.ToPointer());
-			result.init(rep);
+			result.init(ptr);
 			return result;
 		}
 
@@ -43,10 +42,9 @@ namespace Daldatec.Engine
 		protected ConnectConditionCollection(EngineObjectConstructor dummy) : base(dummy)
         {}
 
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 

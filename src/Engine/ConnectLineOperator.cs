@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native line-connect operator; a zero pointer yields null, so a wrapper
         /// always points at a native object.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
             ConnectLineOperator result =
                 new ConnectLineOperator(EngineObjectConstructor.INTERNAL);
             
-            IntPtr rep = new IntPtr((void*)((global::CamConnectLineOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Initialises the base with the pointer first, then keeps the same address in rep_.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

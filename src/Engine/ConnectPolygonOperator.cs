@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native polygon-connect operator; a zero pointer gives null rather than
 		/// a wrapper.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
 			ConnectPolygonOperator result =
 				new ConnectPolygonOperator(EngineObjectConstructor.INTERNAL);
 			
-			IntPtr rep = new IntPtr((void*)((global::CamConnectPolygonOp*)ptr.ToPointer()));
-			result.init(rep);
+			result.init(ptr);
 			return result;
 		}
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// The base and rep_ share one native address, with the base set first.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native boundary generator; a zero pointer returns null, so no wrapper
 		/// ever holds a zero native pointer.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
 			CrsBoundaryGenerator result =
 				new CrsBoundaryGenerator(EngineObjectConstructor.INTERNAL);
 
-			IntPtr rep = new IntPtr((void*)((global::CamCrsBoundaryGenerator*)ptr.ToPointer()));
-			result.init(rep);
+			result.init(ptr);
 			return result;
 		}
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Hands the pointer to the base first, then keeps the same address in rep_.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

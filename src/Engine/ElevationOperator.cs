@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// Returns null for a zero handle instead of wrapping nothing.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -28,7 +28,7 @@ namespace Daldatec.Engine
             // Built through the tag constructor; the native handle is bound only by the init call
             // below.
             ElevationOperator instance = new ElevationOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamElevationOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -40,9 +40,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Base init runs first, then this class keeps the same handle as its own typed copy.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// A zero handle yields null, so callers must check the result before use.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // Tag constructor leaves the object unbound until init attaches the native pointer.
             FenceOperator instance = new FenceOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamFenceOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -40,9 +40,9 @@ namespace Daldatec.Engine
         /// Hands the handle to the base before keeping it here, so both levels refer to one native
         /// object.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

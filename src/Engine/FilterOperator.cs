@@ -24,23 +24,21 @@ namespace Daldatec.Engine
       {}
 
       //- Methods -----------------------------------------------------------------------------------
-      internal static unsafe EngineObject create(IntPtr ptr)
+      internal static EngineObject create(IntPtr ptr)
       {
          // A zero native pointer gives null rather than an empty wrapper.
          if (ptr == IntPtr.Zero)
             return null;
 
          FilterOperator engineObject = new FilterOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-         IntPtr rep = new IntPtr(ptr.ToPointer());
-         engineObject.init(rep);
+         engineObject.init(ptr);
 
          return engineObject;
       }
 
-      protected unsafe void init(IntPtr rep)
+      protected void init(IntPtr rep)
       {
-         IntPtr baseRep = new IntPtr(rep.ToPointer());
-         base.init(baseRep);
+         base.init(rep);
 
          rep_ = rep;
       }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native geometry type operator; a zero pointer returns null, so no
 		/// empty wrapper is created.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
 			GeometryConversionOperator result =
 				new GeometryConversionOperator(EngineObjectConstructor.INTERNAL);
 			
-			IntPtr rep = new IntPtr((void*)((global::CamGeoTypeOp*)ptr.ToPointer()));
-			result.init(rep);
+			result.init(ptr);
 			return result;
 		}
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Passes the pointer to the base, then stores it; the address is not changed.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native georef grid generator; a zero pointer returns null, so callers
         /// must test the result.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,9 +28,8 @@ namespace Daldatec.Engine
             GeorefGridGenerator result =
                 new GeorefGridGenerator(EngineObjectConstructor.INTERNAL);
             
-            // The typed cast only documents the native class; the address passed on is unchanged.
-            IntPtr rep = new IntPtr((void*)((global::CamGeorefGridGeneratorOp*)ptr.ToPointer()));
-            result.init(rep);
+            // ptr addresses a native CamGeorefGridGeneratorOp; it is passed on unchanged.
+            result.init(ptr);
             return result;
         }
 
@@ -40,10 +39,9 @@ namespace Daldatec.Engine
         protected GeorefGridGenerator(EngineObjectConstructor dummy) : base(dummy)
         {}
 
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

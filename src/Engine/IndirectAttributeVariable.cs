@@ -20,7 +20,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// Wraps an existing native variable; a zero pointer gives null.
         /// </summary>
-        internal static unsafe EngineObject CreateInstance(IntPtr ptr)
+        internal static EngineObject CreateInstance(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,7 +28,7 @@ namespace Daldatec.Engine
             }
 
             IndirectAttributeVariable<T> result = new IndirectAttributeVariable<T>(EngineObjectConstructor.INTERNAL);
-            result.init(new IntPtr(ptr.ToPointer()));
+            result.init(ptr);
             return result;
         }
 

@@ -19,7 +19,7 @@ namespace Daldatec.Engine
         /// Returns null for a zero handle, so callers get null rather than a wrapper around no
         /// native object.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -29,7 +29,7 @@ namespace Daldatec.Engine
             // The constructor-tag overload skips normal construction; the native pointer is
             // attached by init right after.
             LayerRasterizeOperator instance = new LayerRasterizeOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamLayerRasterizeOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -42,9 +42,9 @@ namespace Daldatec.Engine
         /// Passes the handle to the base first so base state is set before this class keeps its own
         /// typed copy.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// Returns null for a zero handle; otherwise wraps the pointer in this type.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // Created unbound through the tag constructor, then init attaches the native pointer.
             LineOfSightOperator instance = new LineOfSightOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamLineOfSightOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -40,9 +40,9 @@ namespace Daldatec.Engine
         /// Chains to the VisibilityOperator init, so each level of the hierarchy stores the same
         /// handle.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native thinning operator; a zero pointer gives null instead of a
 		/// wrapper.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
 			LineThinningOperator result =
 				new LineThinningOperator(EngineObjectConstructor.INTERNAL);
 			
-			IntPtr rep = new IntPtr((void*)((global::CamThinningOp*)ptr.ToPointer()));
-			result.init(rep);
+			result.init(ptr);
 			return result;
 		}
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Base initialisation precedes storing rep_; both hold the same native address.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

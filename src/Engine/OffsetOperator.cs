@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native offset operator; a zero pointer returns null, so no wrapper
 		/// holds a zero pointer.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
 			OffsetOperator result =
 				new OffsetOperator(EngineObjectConstructor.INTERNAL);
 
-			IntPtr rep = new IntPtr((void*)((global::CamOffsetOp*)ptr.ToPointer()));
-			result.init(rep);
+			result.init(ptr);
 			return result;
 		}
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// The same address goes to the base and to rep_, with the base initialised first.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native random point operator; a zero pointer gives null instead of a
 		/// wrapper around nothing.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,10 +28,9 @@ namespace Daldatec.Engine
 			RandomPointOperator result =
 				new RandomPointOperator(EngineObjectConstructor.INTERNAL);
 			
-			// The cast to the native type leaves the address unchanged, so rep_ and the base hold
-			// the same pointer.
-			IntPtr rep = new IntPtr((void*)((global::CamPointRandomOp*)ptr.ToPointer()));
-			result.init(rep);
+			// ptr addresses a native CamPointRandomOp and is passed on unchanged, so rep_ and the
+			// base hold the same pointer.
+			result.init(ptr);
 			return result;
 		}
 
@@ -41,10 +40,9 @@ namespace Daldatec.Engine
         protected RandomPointOperator(EngineObjectConstructor dummy) : base(dummy)
         {}
 
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

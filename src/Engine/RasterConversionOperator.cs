@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native raster conversion operator; a zero pointer returns null. This
 		/// class does no format checking itself.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,9 +28,8 @@ namespace Daldatec.Engine
 			RasterConversionOperator result =
 				new RasterConversionOperator(EngineObjectConstructor.INTERNAL);
 			
-			// The cast names the native class only; the address passed to init is unchanged.
-			IntPtr rep = new IntPtr((void*)((global::CamRasterConversionOperator*)ptr.ToPointer()));
-			result.init(rep);
+			// ptr addresses a native CamRasterConversionOperator and is passed to init unchanged.
+			result.init(ptr);
 			return result;
 		}
 
@@ -43,10 +42,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Base initialisation comes first, then rep_ keeps the same native pointer.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -19,7 +19,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native merge operator; a zero pointer returns null. Merge order and
 		/// output format are left to the native side.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -29,9 +29,8 @@ namespace Daldatec.Engine
 			RasterMergeOperator result =
 				new RasterMergeOperator(EngineObjectConstructor.INTERNAL);
 			
-			// The cast names the native public merge class; the address itself is unchanged.
-			IntPtr rep = new IntPtr((void*)((global::CamRasterMergeOpPublic*)ptr.ToPointer()));
-			result.init(rep);
+			// ptr addresses the native public merge class, CamRasterMergeOpPublic, unchanged.
+			result.init(ptr);
 			return result;
 		}
 
@@ -44,10 +43,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// The base gets the pointer before rep_ stores the same address.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -20,7 +20,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native reclassification operator; a zero pointer yields null. This
         /// wrapper does not enforce the conversion-map rules in the summary.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -30,10 +30,9 @@ namespace Daldatec.Engine
             RasterReclassificationOperator result =
                 new RasterReclassificationOperator(EngineObjectConstructor.INTERNAL);
             
-            // The typed cast only documents the native class; the same address reaches the base
-            // and rep_.
-            IntPtr rep = new IntPtr((void*)((global::CamRasterReclassificationOperator*)ptr.ToPointer()));
-            result.init(rep);
+            // ptr addresses a native CamRasterReclassificationOperator; the same address reaches
+            // the base and rep_.
+            result.init(ptr);
             return result;
         }
 
@@ -46,10 +45,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Initialises the base with the pointer first, then stores the identical address here.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

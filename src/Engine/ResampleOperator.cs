@@ -20,7 +20,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native resample operator; a zero pointer yields null, so callers must
 		/// check before use.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -30,9 +30,8 @@ namespace Daldatec.Engine
 			ResampleOperator result =
 				new ResampleOperator(EngineObjectConstructor.INTERNAL);
             
-			// The typed cast leaves the address unchanged for init.
-			IntPtr rep = new IntPtr((void*)((global::CamResampleOpPublic*)ptr.ToPointer()));
-			result.init(rep);
+			// ptr addresses a native CamResampleOpPublic and goes to init unchanged.
+			result.init(ptr);
 			return result;
 		}
 
@@ -45,10 +44,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Base initialisation precedes storing rep_; both refer to one native object.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
 		/// Wraps an existing native shade operator; a zero pointer returns null instead of a
 		/// wrapper.
 		/// </summary>
-		internal static unsafe EngineObject create(IntPtr ptr)
+		internal static EngineObject create(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -28,9 +28,8 @@ namespace Daldatec.Engine
 			ShadeOperator result =
 				new ShadeOperator(EngineObjectConstructor.INTERNAL);
             
-			// The cast documents the native type; the same address goes to the base and rep_.
-			IntPtr rep = new IntPtr((void*)((global::CamShadeOp*)ptr.ToPointer()));
-			result.init(rep);
+			// ptr addresses a native CamShadeOp; the same address goes to the base and rep_.
+			result.init(ptr);
 			return result;
 		}
 
@@ -43,10 +42,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Passes the pointer to the base first, then keeps the same address in rep_.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
 	}

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// A zero handle gives null, so callers must check the result.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // Tag constructor skips binding; the native pointer is attached by init.
             ShadowOperator instance = new ShadowOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamShadowOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -39,9 +39,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Base init runs before this class stores its typed copy of the handle.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

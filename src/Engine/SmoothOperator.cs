@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native smooth operator; a zero pointer yields null, so callers must
         /// check the result.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
             SmoothOperator result =
                 new SmoothOperator(EngineObjectConstructor.INTERNAL);
 
-            IntPtr rep = new IntPtr((void*)((global::CamSmoothOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// The base is initialised with the same address before rep_ is stored.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

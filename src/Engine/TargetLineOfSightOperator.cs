@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// A zero handle yields null; otherwise the pointer is wrapped as this most derived type.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -27,7 +27,7 @@ namespace Daldatec.Engine
 
             // The tag constructor leaves the object unbound until init supplies the pointer.
             TargetLineOfSightOperator instance = new TargetLineOfSightOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamTargetLineOfSightOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -40,9 +40,9 @@ namespace Daldatec.Engine
         /// Chains through the LineOfSightOperator and VisibilityOperator inits, so every level
         /// holds the same handle.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

@@ -11,7 +11,7 @@ namespace Daldatec.Engine
 		/// <summary>
 		/// Wraps a native terrain speed value handed over by the engine; a zero pointer gives null.
 		/// </summary>
-		internal static unsafe TerrainSpeed create(System.IntPtr ptr)
+		internal static TerrainSpeed create(System.IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)
 			{
@@ -19,7 +19,7 @@ namespace Daldatec.Engine
 			}
 
 			TerrainSpeed result = new TerrainSpeed(EngineValueTypeConstructor.INTERNAL);
-			result.init(new IntPtr(ptr.ToPointer()));
+			result.init(ptr);
 			return result;
 		}
 

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native terrain speed operator and never allocates one; a zero pointer
         /// yields null rather than a wrapper, so callers must check the result before use.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,10 +28,9 @@ namespace Daldatec.Engine
             TerrainSpeedOperator result =
                 new TerrainSpeedOperator(EngineObjectConstructor.INTERNAL);
             
-            // The cast documents the native type only; the address is unchanged, so the same
+            // ptr addresses a native CamTerrainSpeedOp; the address is unchanged, so the same
             // pointer reaches the base class and this class.
-            IntPtr rep = new IntPtr((void*)((global::CamTerrainSpeedOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -45,10 +44,9 @@ namespace Daldatec.Engine
         /// Base initialisation runs before rep_ is set, so the base sees the pointer first and this
         /// class only keeps its own copy.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

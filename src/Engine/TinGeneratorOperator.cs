@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// <summary>
         /// Returns null on a zero handle, so callers must handle a null result.
         /// </summary>
-        unsafe internal static EngineObject create(System.IntPtr ptr)
+        internal static EngineObject create(System.IntPtr ptr)
         {
             if (ptr == System.IntPtr.Zero)
             {
@@ -28,7 +28,7 @@ namespace Daldatec.Engine
             // Created through the tag constructor and bound to the native object only by the
             // following init.
             TinGeneratorOperator instance = new TinGeneratorOperator(EngineObject.EngineObjectConstructor.INTERNAL);
-            instance.init(new System.IntPtr((global::CamTINGeneratorOp*) ptr.ToPointer()));
+            instance.init(ptr);
 
             return instance;
         }
@@ -40,9 +40,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// The base receives the handle before this class stores its own typed copy of it.
         /// </summary>
-        unsafe protected void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            base.init(new System.IntPtr(rep.ToPointer()));
+            base.init(rep);
             this.rep_ = rep;
         }
     }

@@ -18,7 +18,7 @@ namespace Daldatec.Engine
         /// Wraps an existing native UTM grid generator; a zero pointer yields null rather than an
         /// empty wrapper.
         /// </summary>
-        internal static unsafe EngineObject create(IntPtr ptr)
+        internal static EngineObject create(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
             {
@@ -28,8 +28,7 @@ namespace Daldatec.Engine
             UtmGridGenerator result =
                 new UtmGridGenerator(EngineObjectConstructor.INTERNAL);
 
-            IntPtr rep = new IntPtr((void*)((global::CamUTMGridGeneratorOp*)ptr.ToPointer()));
-            result.init(rep);
+            result.init(ptr);
             return result;
         }
 
@@ -42,10 +41,9 @@ namespace Daldatec.Engine
         /// <summary>
         /// Passes the pointer to the base before storing it here; both refer to one native object.
         /// </summary>
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-            System.IntPtr my = new IntPtr(rep.ToPointer());
-            base.init(my);
+            base.init(rep);
             rep_ = rep;
         }
     }

@@ -33,11 +33,10 @@ namespace Daldatec.Internal.Engine
 		/// <summary>
 		/// Builds the wrapper and then binds it. Members must not rely on rep_ before init returns.
 		/// </summary>
-		internal unsafe static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
+		internal static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
 		{
 			CarrierTypeKeyValueTable tmp = new CarrierTypeKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor.CreateInstance);
-			System.IntPtr param0 = (new System.IntPtr(ptr.ToPointer()));
-			tmp.init(param0);
+			tmp.init(ptr);
 			return tmp;
 		}
 
@@ -49,11 +48,10 @@ namespace Daldatec.Internal.Engine
 		{
 		}
 
-		protected unsafe void init(System.IntPtr rep)
+		protected void init(System.IntPtr rep)
 		{
-			System.IntPtr param0 = (new System.IntPtr(rep.ToPointer()));
 			// The base is bound before the local handle is stored.
-			base.init(param0);
+			base.init(rep);
 			rep_ = rep;
 		}
 

@@ -36,15 +36,14 @@ namespace Daldatec.Internal.Engine
       /// Wraps an existing native pointer; unlike the operator wrappers, a zero pointer is not
       /// turned into null here.
       /// </summary>
-      internal static unsafe EngineObject create(IntPtr ptr)
+      internal static EngineObject create(IntPtr ptr)
       {
-         EngineObject engineObject = new DistanceTypeKeyValueTable
+         DistanceTypeKeyValueTable engineObject = new DistanceTypeKeyValueTable
          (
             EngineObject.EngineObjectConstructor.INTERNAL
          );
-         IntPtr rep = new IntPtr(ptr.ToPointer());
 
-         ((DistanceTypeKeyValueTable)engineObject).init(rep);
+         engineObject.init(ptr);
 
          return engineObject;
       }
@@ -59,7 +58,7 @@ namespace Daldatec.Internal.Engine
       )
       {}
 
-      protected unsafe void
+      protected void
       init
       (
          IntPtr rep
@@ -67,10 +66,9 @@ namespace Daldatec.Internal.Engine
       {
          // The base class gets its own copy of the handle, and the base is initialised before rep_
          // is stored.
-         IntPtr baseRep = new IntPtr(rep.ToPointer());
          base.init
          (
-            baseRep
+            rep
          );
 
          rep_ = rep;

@@ -34,11 +34,10 @@ namespace Daldatec.Internal.Engine
 		/// Wraps an existing native table. Construction and binding are separate steps, so rep_ is
 		/// unset until init returns.
 		/// </summary>
-		internal unsafe static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
+		internal static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
 		{
 			DistanceVariationKeyValueTable tmp = new DistanceVariationKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor.CreateInstance);
-			System.IntPtr param0 = (new System.IntPtr(ptr.ToPointer()));
-			tmp.init(param0);
+			tmp.init(ptr);
 			return tmp;
 		}
 
@@ -50,11 +49,10 @@ namespace Daldatec.Internal.Engine
 		{
 		}
 
-		protected unsafe void init(System.IntPtr rep)
+		protected void init(System.IntPtr rep)
 		{
-			System.IntPtr param0 = (new System.IntPtr(rep.ToPointer()));
 			// The base is bound before rep_ is stored.
-			base.init(param0);
+			base.init(rep);
 			rep_ = rep;
 		}
 

@@ -34,11 +34,10 @@ namespace Daldatec.Internal.Engine
 		/// Constructs the wrapper and then binds the native handle; both steps are needed before
 		/// use.
 		/// </summary>
-		internal unsafe static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
+		internal static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
 		{
 			HeightTypeKeyValueTable tmp = new HeightTypeKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor.CreateInstance);
-			System.IntPtr param0 = (new System.IntPtr(ptr.ToPointer()));
-			tmp.init(param0);
+			tmp.init(ptr);
 			return tmp;
 		}
 
@@ -50,11 +49,10 @@ namespace Daldatec.Internal.Engine
 		{
 		}
 
-		protected unsafe void init(System.IntPtr rep)
+		protected void init(System.IntPtr rep)
 		{
-			System.IntPtr param0 = (new System.IntPtr(rep.ToPointer()));
 			// The base is initialised before rep_ is assigned.
-			base.init(param0);
+			base.init(rep);
 			rep_ = rep;
 		}
 

@@ -36,13 +36,12 @@ namespace Daldatec.Internal.Engine
         /// Factory for wrapping an existing native table. The instance is built first and bound to
         /// the handle afterwards, so no member may use rep_ before init returns.
         /// </summary>
-        internal unsafe static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
+        internal static Daldatec.Engine.EngineObject create(System.IntPtr ptr)
         {
             Daldatec.Internal.Engine.MaxErrorLengthUnitKeyValueTable tmp = new Daldatec.Internal.Engine.MaxErrorLengthUnitKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor.CreateInstance);
             // The handle is passed through the pointer form unchanged; the same address goes to
             // the base and to rep_.
-            System.IntPtr param0 = (new System.IntPtr(ptr.ToPointer()));
-            tmp.init(param0);
+            tmp.init(ptr);
 			return tmp;
         }
 
@@ -55,12 +54,11 @@ namespace Daldatec.Internal.Engine
         {
         }
 
-        protected unsafe void init(System.IntPtr rep)
+        protected void init(System.IntPtr rep)
         {
-			System.IntPtr param0 = (new System.IntPtr(rep.ToPointer()));
 			// The base is initialised before rep_ is set, so base setup never sees a half-bound
 			// wrapper.
-			base.init(param0);
+			base.init(rep);
 			rep_ = rep;
         }
 
