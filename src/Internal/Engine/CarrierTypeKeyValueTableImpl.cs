@@ -43,8 +43,8 @@ namespace Daldatec.Internal.Engine
 		/// <summary>
 		/// Protected so instances come only through create.
 		/// </summary>
-		protected CarrierTypeKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor param0)
-					: base(param0)
+		protected CarrierTypeKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor constructorTag)
+					: base(constructorTag)
 		{
 		}
 
@@ -64,9 +64,8 @@ namespace Daldatec.Internal.Engine
 		{
 			bool value = false;
 			Daldatec.Engine.CarrierType val;
-			Daldatec.Engine.AttributeValue param0 = item.Key;
 			// val is compared only after TryGetValue succeeds.
-			if (TryGetValue(param0, out val) && val == item.Value)
+			if (TryGetValue(item.Key, out val) && val == item.Value)
 			{
 				Daldatec.Engine.AttributeValue key = item.Key;
 				value = Remove(key);
@@ -82,8 +81,7 @@ namespace Daldatec.Internal.Engine
 		{
 			bool value = false;
 			Daldatec.Engine.CarrierType val;
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			if (TryGetValue(param0, out val))
+			if (TryGetValue(item.Key, out val))
 				value = (val == item.Value);
 			return value;
 		}
@@ -171,8 +169,7 @@ namespace Daldatec.Internal.Engine
 		/// </summary>
 		public sealed override void Add(System.Collections.Generic.KeyValuePair<Daldatec.Engine.AttributeValue, Daldatec.Engine.CarrierType> item)
 		{
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			Add(param0, item.Value);
+			Add(item.Key, item.Value);
 		}
 
         /// <summary>

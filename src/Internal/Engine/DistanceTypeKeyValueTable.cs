@@ -209,8 +209,7 @@ namespace Daldatec.Internal.Engine
          DistanceType value;
          if (TryGetValue(item.Key, out value) && (value == item.Value))
          {
-            AttributeValue attributeValue1 = item.Key;
-            removed = Remove(attributeValue1);
+            removed = Remove(item.Key);
          }
 
          return removed;

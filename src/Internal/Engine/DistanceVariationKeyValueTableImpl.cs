@@ -44,8 +44,8 @@ namespace Daldatec.Internal.Engine
 		/// <summary>
 		/// Protected so instances come only from create, which always binds them.
 		/// </summary>
-		protected DistanceVariationKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor param0)
-					: base(param0)
+		protected DistanceVariationKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor constructorTag)
+					: base(constructorTag)
 		{
 		}
 
@@ -65,9 +65,8 @@ namespace Daldatec.Internal.Engine
 		{
 			bool value = false;
 			Daldatec.Engine.DistanceVariation val;
-			Daldatec.Engine.AttributeValue param0 = item.Key;
 			// Order matters: val is read only after a successful lookup.
-			if (TryGetValue(param0, out val) && val == item.Value)
+			if (TryGetValue(item.Key, out val) && val == item.Value)
 			{
 				Daldatec.Engine.AttributeValue key = item.Key;
 				value = Remove(key);
@@ -83,8 +82,7 @@ namespace Daldatec.Internal.Engine
 		{
 			bool value = false;
 			Daldatec.Engine.DistanceVariation val;
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			if (TryGetValue(param0, out val))
+			if (TryGetValue(item.Key, out val))
 				value = (val == item.Value);
 			return value;
 		}
@@ -175,8 +173,7 @@ namespace Daldatec.Internal.Engine
 		/// </summary>
 		public sealed override void Add(System.Collections.Generic.KeyValuePair<Daldatec.Engine.AttributeValue, Daldatec.Engine.DistanceVariation> item)
 		{
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			Add(param0, item.Value);
+			Add(item.Key, item.Value);
 		}
 
         /// <summary>

@@ -44,8 +44,8 @@ namespace Daldatec.Internal.Engine
 		/// <summary>
 		/// Protected so outside code goes through create.
 		/// </summary>
-		protected HeightTypeKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor param0)
-					: base(param0)
+		protected HeightTypeKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor constructorTag)
+					: base(constructorTag)
 		{
 		}
 
@@ -65,9 +65,8 @@ namespace Daldatec.Internal.Engine
 		{
 			bool value = false;
 			Daldatec.Engine.HeightType val;
-			Daldatec.Engine.AttributeValue param0 = item.Key;
 			// The lookup must succeed before val is compared.
-			if (TryGetValue(param0, out val) && val == item.Value)
+			if (TryGetValue(item.Key, out val) && val == item.Value)
 			{
 				Daldatec.Engine.AttributeValue key = item.Key;
 				value = Remove(key);
@@ -83,8 +82,7 @@ namespace Daldatec.Internal.Engine
 		{
 			bool value = false;
 			Daldatec.Engine.HeightType val;
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			if (TryGetValue(param0, out val))
+			if (TryGetValue(item.Key, out val))
 				value = (val == item.Value);
 			return value;
 		}
@@ -173,8 +171,7 @@ namespace Daldatec.Internal.Engine
 		/// </summary>
 		public sealed override void Add(System.Collections.Generic.KeyValuePair<Daldatec.Engine.AttributeValue, Daldatec.Engine.HeightType> item)
 		{
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			Add(param0, item.Value);
+			Add(item.Key, item.Value);
 		}
 
         /// <summary>

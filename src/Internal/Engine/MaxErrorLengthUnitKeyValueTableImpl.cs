@@ -49,8 +49,8 @@ namespace Daldatec.Internal.Engine
         /// Protected so that outside code builds instances only through create, which always
         /// follows with init.
         /// </summary>
-        protected MaxErrorLengthUnitKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor param0)
-					: base(param0)
+        protected MaxErrorLengthUnitKeyValueTable(Daldatec.Engine.EngineObject.EngineObjectConstructor constructorTag)
+					: base(constructorTag)
         {
         }
 
@@ -71,10 +71,9 @@ namespace Daldatec.Internal.Engine
         {
             bool value = false;
             Daldatec.Engine.MaxErrorLengthUnit val;
-            Daldatec.Engine.AttributeValue param0 = item.Key;
             // Short-circuit order matters, since val is meaningful only after TryGetValue
             // succeeds.
-            if (TryGetValue(param0, out val) && val == item.Value)
+            if (TryGetValue(item.Key, out val) && val == item.Value)
             {
                 Daldatec.Engine.AttributeValue key = item.Key;
                 value = Remove(key);
@@ -91,8 +90,7 @@ namespace Daldatec.Internal.Engine
         {
             bool value = false;
             Daldatec.Engine.MaxErrorLengthUnit val;
-            Daldatec.Engine.AttributeValue param0 = item.Key;
-            if (TryGetValue(param0, out val))
+            if (TryGetValue(item.Key, out val))
                 value = (val == item.Value);
             return value;
         }
@@ -187,8 +185,7 @@ namespace Daldatec.Internal.Engine
         /// </summary>
         public sealed override void Add(System.Collections.Generic.KeyValuePair<Daldatec.Engine.AttributeValue, Daldatec.Engine.MaxErrorLengthUnit> item)
         {
-			Daldatec.Engine.AttributeValue param0 = item.Key;
-			Add(param0, item.Value);
+			Add(item.Key, item.Value);
         }
 
         /// <summary>
